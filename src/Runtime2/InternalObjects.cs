@@ -1,0 +1,119 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+using System.Threading;
+
+namespace Runtime2
+{
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
+	[NativeCppClass]
+	internal struct LanguageSupport
+	{
+		private long alignment;
+	}
+
+	/// <summary>
+	/// Stack enumeration is last-in first-out, so handlers run in reverse order of registration.
+	/// </summary>
+	internal class ModuleUninitializer : Stack
+	{
+		private static object @lock;
+
+		internal static ModuleUninitializer _ModuleUninitializer;
+
+		[System.Security.SecuritySafeCritical]
+		internal void AddHandler(EventHandler handler)
+		{
+			bool flag = false;
+			RuntimeHelpers.PrepareConstrainedRegions();
+			try
+			{
+				RuntimeHelpers.PrepareConstrainedRegions();
+				// The flag turns true only once the lock is held, so the finally block never exits
+				// a monitor that was not entered.
+				Monitor.Enter(ModuleUninitializer.@lock, ref flag);
+				RuntimeHelpers.PrepareDelegate(handler);
+				base.Push(handler);
+			}
+			finally
+			{
+				if (flag)
+				{
+					Monitor.Exit(ModuleUninitializer.@lock);
+				}
+			}
+		}
+
+		[System.Security.SecurityCritical]
+		static ModuleUninitializer()
+		{
+			ModuleUninitializer.@lock = new object();
+			ModuleUninitializer._ModuleUninitializer = new ModuleUninitializer();
+		}
+
+		[System.Security.SecuritySafeCritical]
+		private ModuleUninitializer()
+		{
+			// One delegate listens to both events, so the handlers run once for each of the two
+			// events that is raised.
+			EventHandler value = new EventHandler(SingletonDomainUnload);
+			AppDomain.CurrentDomain.DomainUnload += value;
+			AppDomain.CurrentDomain.ProcessExit += value;
+		}
+
+		[System.Security.SecurityCritical]
+		[PrePrepareMethod]
+		private void SingletonDomainUnload(object source, EventArgs arguments)
+		{
+			bool flag = false;
+			RuntimeHelpers.PrepareConstrainedRegions();
+			try
+			{
+				RuntimeHelpers.PrepareConstrainedRegions();
+				Monitor.Enter(ModuleUninitializer.@lock, ref flag);
+				IEnumerator enumerator = GetEnumerator();
+				try
+				{
+					while (enumerator.MoveNext())
+					{
+						EventHandler eventHandler = (EventHandler)enumerator.Current;
+						// A handler that throws stops the remaining ones, while the finally blocks
+						// still dispose the enumerator and release the lock.
+						eventHandler(source, arguments);
+					}
+				}
+				finally
+				{
+					IDisposable disposable = enumerator as IDisposable;
+					if (disposable != null)
+					{
+						disposable.Dispose();
+					}
+				}
+			}
+			finally
+			{
+				if (flag)
+				{
+					Monitor.Exit(ModuleUninitializer.@lock);
+				}
+			}
+		}
+	}
+
+	[Serializable]
+	internal class OpenMPWithMultipleAppdomainsException : Exception
+	{
+		protected OpenMPWithMultipleAppdomainsException(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+		}
+
+		public OpenMPWithMultipleAppdomainsException()
+		{
+		}
+	}
+}
