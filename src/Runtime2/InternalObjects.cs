@@ -31,7 +31,6 @@ namespace Runtime2
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
-				RuntimeHelpers.PrepareConstrainedRegions();
 				// lockTaken turns true only once the lock is held, so the finally block never exits
 				// a monitor that was not entered.
 				Monitor.Enter(ModuleUninitializer.@lock, ref lockTaken);
@@ -59,7 +58,7 @@ namespace Runtime2
 		{
 			// One delegate listens to both events, so the handlers run once for each of the two
 			// events that is raised.
-			EventHandler handler = new EventHandler(SingletonDomainUnload);
+			EventHandler handler = SingletonDomainUnload;
 			AppDomain.CurrentDomain.DomainUnload += handler;
 			AppDomain.CurrentDomain.ProcessExit += handler;
 		}
@@ -72,7 +71,6 @@ namespace Runtime2
 			RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
-				RuntimeHelpers.PrepareConstrainedRegions();
 				Monitor.Enter(ModuleUninitializer.@lock, ref lockTaken);
 				IEnumerator enumerator = GetEnumerator();
 				try
@@ -87,11 +85,7 @@ namespace Runtime2
 				}
 				finally
 				{
-					IDisposable disposable = enumerator as IDisposable;
-					if (disposable != null)
-					{
-						disposable.Dispose();
-					}
+					(enumerator as IDisposable)?.Dispose();
 				}
 			}
 			finally
