@@ -1,5 +1,3 @@
-using System.Security;
-
 namespace Graphics.Viz.Net
 {
     /// <summary>
